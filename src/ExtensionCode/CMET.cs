@@ -1,6 +1,7 @@
 namespace MinoTia.HL7.CMET
 {
     using MinoTia.HL7.ITS;
+    using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
