@@ -32,7 +32,7 @@ namespace MinoTia.HL7.CMET {
             this.moodCodeField = ActMood.EVN;
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("classCode", Order=0)]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Name="classCode", Order=0)]
         public ActClass classCode
         {
@@ -46,7 +46,7 @@ namespace MinoTia.HL7.CMET {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("moodCode", Order=1)]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Name="moodCode", Order=1)]
         public ActMood moodCode
         {

@@ -149,8 +149,10 @@ namespace MinoTia.HL7.Tests
             EncounterIdentified encounter = new EncounterIdentified { id = new List<II> { Id("E1") }, code = new CD { code = "AMB" }, effectiveTime = new IVL_TS { low = new TS { value = "20261201" }, high = new TS { value = "20261202" } } };
             EncounterIdentified back = RoundTrip(encounter, out XElement xml);
             Assert.Equal(V3 + "Encounter", xml.Name);
-            Assert.Equal(new[] { "classCode", "moodCode", "id", "code", "effectiveTime" }, Names(xml));
-            Assert.Equal("ENC", (string)xml.Element(V3 + "classCode"));
+            Assert.Equal(new[] { "id", "code", "effectiveTime" }, Names(xml));
+            Assert.Equal("ENC", (string)xml.Attribute("classCode"));
+            Assert.Equal("EVN", (string)xml.Attribute("moodCode"));
+            Assert.Equal(ActMood.INT, Read<EncounterIdentified>("<Encounter xmlns=\"urn:hl7-org:v3\" classCode=\"ENC\" moodCode=\"INT\"/>").moodCode);
             Assert.Equal("E1", back.id.Single().extension);
             Assert.Equal("AMB", back.code.code);
             Assert.Equal("20261201", back.effectiveTime.low.value);
